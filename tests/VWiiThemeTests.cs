@@ -7,6 +7,7 @@ namespace WiiTheme
         [Fact]
         public void ToJSONSavesOneLineToNameWithUnderscores()
         {
+            File.Delete("Dark_Mode.json");
             VWiiTheme.ToJSON(new VWiiTheme("Dark Mode", "img", "eu", "us", "jp", true, false, true));
             Assert.Equal("{\"Name\":\"Dark Mode\",\"IMGURL\":\"img\",\"downloadEU\":\"eu\",\"downloadUS\":\"us\",\"downloadJP\":\"jp\",\"worksEU\":true,\"worksUS\":false,\"worksJP\":true}", File.ReadAllText("Dark_Mode.json"));
         }
