@@ -28,11 +28,11 @@ namespace WiiTheme
         /// Parameterless constructor for JSON deserialization.
         /// </summary>
         public VWiiTheme() { }
-        public static VWiiTheme LoadFromJSON(string JSON)
+        public static VWiiTheme LoadFromJSON(string path)
         {
             // The argument is a file path, not JSON text. Only the first line is read, so this
             // relies on the file holding the whole object on one line, as ToJSON writes it.
-            System.IO.StreamReader file = new System.IO.StreamReader(JSON);
+            System.IO.StreamReader file = new System.IO.StreamReader(path);
             string line = file.ReadLine();
             file.Close();
             VWiiTheme theme = JsonConvert.DeserializeObject<VWiiTheme>(line);
