@@ -32,11 +32,10 @@ namespace WiiTheme
         {
             // The argument is a file path, not JSON text. Only the first line is read, so this
             // relies on the file holding the whole object on one line, as ToJSON writes it.
-            System.IO.StreamReader file = new System.IO.StreamReader(path);
+            StreamReader file = new StreamReader(path);
             string line = file.ReadLine();
             file.Close();
-            VWiiTheme theme = JsonConvert.DeserializeObject<VWiiTheme>(line);
-            return theme;
+            return JsonConvert.DeserializeObject<VWiiTheme>(line);
         }
 
         public static void ToJSON(VWiiTheme theme)
